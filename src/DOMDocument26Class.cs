@@ -287,5 +287,9 @@ namespace MSXML2
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
         public virtual extern object getProperty([In, MarshalAs(UnmanagedType.BStr)] string name);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
     }
 }

@@ -1058,4 +1058,10 @@ public class DOMDocument30Class : global::MSXML2.IXMLDOMDocument2,
     public virtual extern object getProperty(
         [global::System.Runtime.InteropServices.MarshalAs(
             global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In()] string name);
+
+    [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern event global::MSXML2.XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
+
+    [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern event global::MSXML2.XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
 }

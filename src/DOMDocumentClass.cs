@@ -1091,5 +1091,11 @@ namespace MSXML2
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern object getProperty(
 			[In, MarshalAs(UnmanagedType.BStr)] string name);
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
 	}
 }

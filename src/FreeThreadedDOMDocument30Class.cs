@@ -268,5 +268,9 @@ namespace MSXML2
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(205)]
         public extern virtual object getProperty([In] [MarshalAs(UnmanagedType.BStr)] string name);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
     }
 }

@@ -559,5 +559,11 @@ namespace MSXML2 {
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(205)]
         public virtual extern object getProperty([In()] [MarshalAs(UnmanagedType.BStr)] string name);
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
     }
 }

@@ -554,5 +554,11 @@ namespace MSXML2 {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMNode importNode([MarshalAs(UnmanagedType.Interface)] [In] IXMLDOMNode node, [In] bool deep);
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
     }
 }

@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+
+namespace MSXML2 {
+    /// <summary>
+    /// The coclass interface: it shares the Guid of its default interface, and CoClass makes
+    /// `new FreeThreadedDOMDocument30()` create a FreeThreadedDOMDocument30Class.
+    /// </summary>
+    [ComImport]
+    [Guid("238AF6FA-E6B6-48B8-B65C-91DDBD4A1375")]
+    [CoClass(typeof(FreeThreadedDOMDocument30Class))]
+    public interface FreeThreadedDOMDocument30 : IXMLDOMDocument2, XMLDOMDocumentEvents_Event {
+    }
+}

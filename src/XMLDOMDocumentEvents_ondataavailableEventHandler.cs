@@ -1,0 +1,3 @@
+namespace MSXML2 {
+    public delegate void XMLDOMDocumentEvents_ondataavailableEventHandler();
+}
