@@ -197,14 +197,12 @@ namespace MSXML2 {
                 text.DtdProcessing = DtdProcessing.Parse;
                 text.EntityHandling = EntityHandling.ExpandCharEntities;
                 text.XmlResolver = resolver;
-                XmlReader reader = text;
-                if (validating) {
 #pragma warning disable 618
-                    reader = new XmlValidatingReader(text) {
-                        ValidationType = ValidationType.DTD, EntityHandling = EntityHandling.ExpandCharEntities, XmlResolver = resolver
-                    };
+                XmlValidatingReader reader = new XmlValidatingReader(text) {
+                    ValidationType = validating ? ValidationType.DTD : ValidationType.None,
+                    EntityHandling = EntityHandling.ExpandCharEntities, XmlResolver = resolver
+                };
 #pragma warning restore 618
-                }
                 tree.Load(reader);
                 schemasFound = new SchemaCollection(Uris(tree), Hints(tree, resolver));
                 if (validating && (schemaSet ?? schemasFound.Schemas).Count > 0) {
