@@ -128,7 +128,7 @@ namespace MSXML2 {
                 Uri uri = ToUri(path);
                 url = uri.AbsoluteUri;
                 open = () => new XmlTextReader(url, new MemoryStream(File.ReadAllBytes(uri.LocalPath)));
-            } else if (xmlSource is Node node) {
+            } else if (Own(xmlSource) is Node node) {
                 string text = node.xml;
                 open = () => new XmlTextReader(new StringReader(text));
             } else if (xmlSource is Stream stream) {
@@ -297,7 +297,7 @@ namespace MSXML2 {
         public void save(object destination) {
             if (destination is string path) {
                 dom.Save(ToUri(path).LocalPath);
-            } else if (destination is Document document) {
+            } else if (Own(destination) is Document document) {
                 document.loadXML(xml);
             } else if (destination is Stream stream) {
                 dom.Save(stream);

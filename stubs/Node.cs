@@ -54,9 +54,25 @@ namespace MSXML2 {
             }
         }
 
+        /// <summary>
+        /// The server's own object behind a document class's RCW, which a node of this server
+        /// receives as it is when called directly rather than through COM.
+        /// </summary>
+        internal static object Own(object value) {
+            if (value == null || !Marshal.IsComObject(value)) {
+                return value;
+            }
+            IntPtr unknown = Marshal.GetIUnknownForObject(value);
+            try {
+                return Marshal.GetObjectForIUnknown(unknown);
+            } finally {
+                Marshal.Release(unknown);
+            }
+        }
+
         /// <summary>The XmlNode behind a node that this server handed out.</summary>
         internal static XmlNode Unwrap(object node) {
-            if (node is Node own) {
+            if (Own(node) is Node own) {
                 return own.x;
             }
             throw new ArgumentException("The node does not belong to this document server.");
@@ -224,7 +240,7 @@ namespace MSXML2 {
         }
 
         public virtual void transformNodeToObject(IXMLDOMNode stylesheet, object outputObject) {
-            if (outputObject is Document document) {
+            if (Own(outputObject) is Document document) {
                 document.loadXML(transformNode(stylesheet));
             } else if (outputObject is Stream stream) {
                 Transform(stylesheet).Transform(Input(), null, stream);
