@@ -203,6 +203,13 @@ namespace MSXML2 {
                     EntityHandling = EntityHandling.ExpandCharEntities, XmlResolver = resolver
                 };
 #pragma warning restore 618
+                reader.ValidationEventHandler += (sender, e) => {
+                    // An external DTD that resolveExternals kept from being read leaves nothing to
+                    // validate against.
+                    if (e.Severity == XmlSeverityType.Error && (resolver != null || tree.DocumentType?.SystemId == null)) {
+                        throw e.Exception;
+                    }
+                };
                 tree.Load(reader);
                 schemasFound = new SchemaCollection(Uris(tree), Hints(tree, resolver));
                 if (validating && (schemaSet ?? schemasFound.Schemas).Count > 0) {

@@ -63,7 +63,7 @@ namespace Tests {
             Assert.Equal("<list><entry>b</entry></list>", doc.documentElement.lastChild.transformNode(stylesheet));
 
             var output = new DOMDocumentClass();
-            doc.ontransformnode = null;
+            doc.ontransformnode = new object();
             doc.transformNodeToObject(stylesheet, output);
             Assert.Equal("<list><entry>a</entry><entry>b</entry></list>", output.xml);
             var stream = new MemoryStream();

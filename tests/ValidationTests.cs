@@ -42,6 +42,20 @@ namespace Tests {
         }
 
         [Fact]
+        public void AnExternalDtdIsReadOnlyWithResolveExternals() {
+            string dtd = Path.Combine(Path.GetTempPath(), "msxml2-tests-" + Guid.NewGuid().ToString("N") + ".dtd");
+            File.WriteAllText(dtd, "<!ELEMENT r (a)><!ELEMENT a (#PCDATA)><!ENTITY e 'external'>");
+            string text = "<!DOCTYPE r SYSTEM '" + new Uri(dtd).AbsoluteUri + "'><r><b/></r>";
+            var doc = new DOMDocument26Class();
+            Assert.False(doc.loadXML(text));
+            Assert.Contains("'b'", doc.parseError.reason);
+            Assert.True(doc.loadXML(text.Replace("<b/>", "<a>&e;</a>")));
+            Assert.Equal("external", doc.documentElement.text);
+            doc.resolveExternals = false;
+            Assert.True(doc.loadXML(text));
+        }
+
+        [Fact]
         public void ValidateNodeChecksOneElementAndItsSubtree() {
             var doc = new FreeThreadedDOMDocument60Class();
             doc.validateOnParse = false;
