@@ -12,7 +12,7 @@ namespace Tests {
         }
 
         static string TempFile(string name, string text = null) {
-            string path = Path.Combine(Path.GetTempPath(), "msxml2-tests-" + Guid.NewGuid().ToString("N") + "-" + name);
+            string path = Path.Combine(Path.GetTempPath(), "dom-tests-" + Guid.NewGuid().ToString("N") + "-" + name);
             if (text != null) {
                 File.WriteAllText(path, text);
             }

@@ -43,7 +43,7 @@ namespace Tests {
 
         [Fact]
         public void AnExternalDtdIsReadOnlyWithResolveExternals() {
-            string dtd = Path.Combine(Path.GetTempPath(), "msxml2-tests-" + Guid.NewGuid().ToString("N") + ".dtd");
+            string dtd = Path.Combine(Path.GetTempPath(), "dom-tests-" + Guid.NewGuid().ToString("N") + ".dtd");
             File.WriteAllText(dtd, "<!ELEMENT r (a)><!ELEMENT a (#PCDATA)><!ENTITY e 'external'>");
             string text = "<!DOCTYPE r SYSTEM '" + new Uri(dtd).AbsoluteUri + "'><r><b/></r>";
             var doc = new DOMDocument26Class();
@@ -69,7 +69,7 @@ namespace Tests {
 
         [Fact]
         public void ValidatesAgainstTheSchemasThatTheDocumentNamesOrThatAreAssigned() {
-            string schemaPath = Path.Combine(Path.GetTempPath(), "msxml2-tests-" + Guid.NewGuid().ToString("N") + ".xsd");
+            string schemaPath = Path.Combine(Path.GetTempPath(), "dom-tests-" + Guid.NewGuid().ToString("N") + ".xsd");
             File.WriteAllText(schemaPath, Schema);
             var doc = new DOMDocument40Class();
             doc.async = false;
