@@ -212,16 +212,9 @@ namespace MSXML2 {
                 };
                 tree.Load(reader);
                 schemasFound = new SchemaCollection(Uris(tree), Hints(tree, resolver));
-                if (validating && (schemaSet ?? schemasFound.Schemas).Count > 0) {
-                    tree.Schemas = schemaSet ?? schemasFound.Schemas;
-                    tree.Validate((sender, e) => {
-                        if (e.Severity == XmlSeverityType.Error) {
-                            throw e.Exception;
-                        }
-                    });
-                }
-                failure = new ParseError(0, null, 0, 0);
-                return tree;
+                XmlSchemaSet set = schemaSet ?? schemasFound.Schemas;
+                failure = validating && set.Count > 0 ? CheckSchemas(tree, set, null) : new ParseError(0, null, 0, 0);
+                return failure.errorCode == 0 ? tree : null;
             } catch (Exception e) {
                 failure = Failure(e);
                 return null;
@@ -345,17 +338,7 @@ namespace MSXML2 {
             XmlSchemaSet set = (assignedSchemas as SchemaCollection)?.Schemas ?? found.Schemas;
             try {
                 if (set.Count > 0) {
-                    ParseError first = null;
-                    dom.Schemas = set;
-                    if (node != null) {
-                        dom.Validate((sender, e) => { });
-                    }
-                    dom.Validate((sender, e) => {
-                        if (e.Severity == XmlSeverityType.Error && first == null) {
-                            first = Failure(e.Exception);
-                        }
-                    }, node ?? dom);
-                    return first ?? new ParseError(0, null, 0, 0);
+                    return CheckSchemas(dom, set, node);
                 }
                 XmlDocumentType doctype = dom.DocumentType;
                 if (doctype == null) {
@@ -375,6 +358,21 @@ namespace MSXML2 {
             } catch (Exception e) {
                 return Failure(e);
             }
+        }
+
+        /// <summary>The first error of node, or of the whole tree, against set; errorCode 0 when none.</summary>
+        static ParseError CheckSchemas(XmlDocument tree, XmlSchemaSet set, XmlNode node) {
+            ParseError first = null;
+            tree.Schemas = set;
+            if (node != null) {
+                tree.Validate((sender, e) => { });
+            }
+            tree.Validate((sender, e) => {
+                if (e.Severity == XmlSeverityType.Error && first == null) {
+                    first = Failure(e.Exception);
+                }
+            }, node ?? tree);
+            return first ?? new ParseError(0, null, 0, 0);
         }
 
         public void setProperty(string name, object value) {
