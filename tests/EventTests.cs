@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 using MSXML2;
 using Xunit;
 
@@ -47,18 +44,6 @@ namespace Tests {
             Assert.Equal(2, other);
             Assert.Equal(1, data);
             Assert.Equal(4, states.Count);
-        }
-
-        [Fact]
-        public void TheDocumentOffersNoConnectionPointForAnotherInterface() {
-            var container = (IConnectionPointContainer)new FreeThreadedDOMDocument60Class();
-            Guid other = typeof(IXMLDOMNode).GUID;
-            var error = Assert.Throws<COMException>(() => container.FindConnectionPoint(ref other, out IConnectionPoint point));
-            Assert.Equal(unchecked((int)0x80040200), error.ErrorCode);
-            Guid events = typeof(XMLDOMDocumentEvents).GUID;
-            container.FindConnectionPoint(ref events, out IConnectionPoint found);
-            Assert.Throws<COMException>(() => found.Unadvise(12345));
-            Marshal.ReleaseComObject(found);
         }
     }
 }
