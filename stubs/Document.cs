@@ -49,8 +49,9 @@ namespace MSXML2 {
             XmlNamespaceManager manager = new XmlNamespaceManager(tree.NameTable);
             Match match = declarations.Match(selectionNamespaces);
             CaptureCollection prefixes = match.Groups["prefix"].Captures, uris = match.Groups["uri"].Captures;
-            for (int i = 0; i < uris.Count; i++) {
-                manager.AddNamespace(i < prefixes.Count ? prefixes[i].Value : "", uris[i].Value);
+            for (int i = 0, p = 0; i < uris.Count; i++) {
+                bool prefixed = p < prefixes.Count && prefixes[p].Index < uris[i].Index;
+                manager.AddNamespace(prefixed ? prefixes[p++].Value : "", uris[i].Value);
             }
             return manager;
         }
@@ -211,7 +212,14 @@ namespace MSXML2 {
                     }
                 };
                 tree.Load(reader);
-                schemasFound = new SchemaCollection(Uris(tree), Hints(tree, resolver));
+                XmlSchemaSet hints;
+                try {
+                    hints = Hints(tree, resolver);
+                } catch (Exception) when (!validating) {
+                    // A schema that can't be read fails only a load that validates against it.
+                    hints = new XmlSchemaSet();
+                }
+                schemasFound = new SchemaCollection(Uris(tree), hints);
                 XmlSchemaSet set = schemaSet ?? schemasFound.Schemas;
                 failure = validating && set.Count > 0 ? CheckSchemas(tree, set, null) : new ParseError(0, null, 0, 0);
                 return failure.errorCode == 0 ? tree : null;

@@ -40,6 +40,9 @@ namespace Tests {
             Assert.Equal("two", shelf.selectSingleNode("x:book[@id='2']").text);
             Assert.Equal(2, shelf.selectNodes("x:book").length);
             Assert.Equal(0, shelf.firstChild.selectNodes("cd").length);
+
+            doc.setProperty("SelectionNamespaces", "xmlns='urn:none' xmlns:x='urn:books'");
+            Assert.Equal(2, doc.selectNodes("//x:book").length);
         }
 
         [Fact]

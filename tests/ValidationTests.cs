@@ -84,6 +84,8 @@ namespace Tests {
             IXMLDOMSchemaCollection namespaces = doc.namespaces;
             Assert.Equal(1, namespaces.length);
             Assert.Equal("http://www.w3.org/2001/XMLSchema-instance", namespaces.namespaceURI(0));
+            doc.validateOnParse = false;
+            Assert.True(doc.loadXML(Instance(schemaPath + ".missing", "12")));
 
             var other = new FreeThreadedDOMDocument40Class();
             Assert.True(other.loadXML("<r><n>twelve</n></r>"));
