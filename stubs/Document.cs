@@ -216,7 +216,7 @@ namespace MSXML2 {
                 try {
                     hints = Hints(tree, resolver);
                 } catch (Exception) when (!validating) {
-                    // A schema that can't be read fails only a load that validates against it.
+                    // A schema that can't be read fails a validating load only.
                     hints = new XmlSchemaSet();
                 }
                 schemasFound = new SchemaCollection(Uris(tree), hints);
