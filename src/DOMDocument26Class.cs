@@ -6,11 +6,11 @@ namespace MSXML2
 
     /// <summary>
     /// Marks the class as a runtime-created wrapper around the native document object.
-    /// ClassInterface 0 exposes no generated class interface, so callers reach members only through
-    /// the implemented interfaces. The event source string is a null-separated list that ends with
-    /// an extra null.
+    /// ClassInterfaceType.None exposes no generated class interface, so callers reach members only
+    /// through the implemented interfaces. The event source string is a null-separated list that
+    /// ends with an extra null.
     /// </summary>
-    [ClassInterface((short) 0), ComSourceInterfaces("MSXML2.XMLDOMDocumentEvents\0\0"), Guid("F5078F1B-C551-11D3-89B9-0000F81FE221"), TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MSXML2.XMLDOMDocumentEvents\0\0"), Guid("F5078F1B-C551-11D3-89B9-0000F81FE221"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class DOMDocument26Class : IXMLDOMDocument2, XMLDOMDocumentEvents_Event, DOMDocument26
     {

@@ -7,10 +7,9 @@ using global::System.Runtime.InteropServices;
 /// <summary>
 /// Declares the COM document class itself, not a managed implementation. ComImport plus the Guid
 /// make the runtime create the object through COM, so the Guid has to stay exactly as written or
-/// creating the object fails. ClassInterface((short)0) is ClassInterfaceType.None, so callers reach
-/// members only through the implemented interfaces. TypeLibType((short)2) sets the flag that marks
-/// the class as creatable. The ComSourceInterfaces string is a list of event interface names ended
-/// by a double null.
+/// creating the object fails. ClassInterfaceType.None means callers reach members only through the
+/// implemented interfaces. TypeLibTypeFlags.FCanCreate marks the class as creatable. The
+/// ComSourceInterfaces string is a list of event interface names ended by a double null.
 /// </summary>
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage(
     "Style",
@@ -18,9 +17,9 @@ using global::System.Runtime.InteropServices;
     Justification = "Interop code")]
 [global::System.Runtime.InteropServices.Guid("F5078F32-C551-11D3-89B9-0000F81FE221")]
 [global::System.Runtime.InteropServices.ComImport()]
-[global::System.Runtime.InteropServices.ClassInterface((short)(0))]
+[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 [global::System.Runtime.InteropServices.ComSourceInterfaces("MSXML2.XMLDOMDocumentEvents\0\0")]
-[global::System.Runtime.InteropServices.TypeLibType((short)(2))]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 public class DOMDocument30Class : global::MSXML2.IXMLDOMDocument2,
     global::MSXML2.XMLDOMDocumentEvents_Event, global::MSXML2.DOMDocument30
 {

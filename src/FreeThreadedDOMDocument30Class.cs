@@ -10,8 +10,8 @@ namespace MSXML2
     [ComImport]
     [Guid("f5078f33-c551-11d3-89b9-0000f81fe221")]
     [ComSourceInterfaces("MSXML2.XMLDOMDocumentEvents\0\0")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class FreeThreadedDOMDocument30Class : IXMLDOMDocument2, XMLDOMDocumentEvents_Event, FreeThreadedDOMDocument30
     {
         /// <summary>
