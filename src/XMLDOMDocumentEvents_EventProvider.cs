@@ -7,7 +7,7 @@ namespace MSXML2
     using System.Threading;
 
     /// <summary>
-    /// Helper class that provides the IDOMDocumentEvents source interface to the user
+    /// Helper class that provides the XMLDOMDocumentEvents source interface to the user
     /// object and manages the Connection Point child objects.
     /// </summary>
     internal sealed partial class XMLDOMDocumentEvents_EventProvider : XMLDOMDocumentEvents_Event, IDisposable
@@ -22,12 +22,12 @@ namespace MSXML2
         /// <summary>
         /// Constructor. Stores the connection point container of the supplied object.
         /// </summary>
-        /// <param name="object_0">A RCW around an instance of a COM Type that implements IConnectionPointContainer.</param>
-        public XMLDOMDocumentEvents_EventProvider(Object object_0)
+        /// <param name="comObject">A RCW around an instance of a COM Type that implements IConnectionPointContainer.</param>
+        public XMLDOMDocumentEvents_EventProvider(Object comObject)
         {
             // The cast fails here, not at the first add, when the object does not implement
             // IConnectionPointContainer.
-            m_ConnectionPointContainer = (IConnectionPointContainer)object_0;
+            m_ConnectionPointContainer = (IConnectionPointContainer)comObject;
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace MSXML2
             // If the container has no such connection point, the failing HRESULT surfaces as an
             // exception and the fields stay unset, so the next add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out cp);
-            m_ConnectionPoint = (IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
         }
 
