@@ -35,14 +35,14 @@ namespace MSXML2 {
         IntPtr connectionPoint;
 
         public Document() : base(null) {
-            x = new Dom(this);
+            xmlNode = new Dom(this);
             @async = true;
             validateOnParse = true;
             resolveExternals = true;
         }
 
         Dom dom {
-            get { return (Dom)x; }
+            get { return (Dom)xmlNode; }
         }
 
         internal XmlNamespaceManager Namespaces(XmlDocument tree) {
@@ -165,7 +165,7 @@ namespace MSXML2 {
                         return false;
                     }
                     if (tree != null) {
-                        x = tree;
+                        xmlNode = tree;
                         lastUrl = url;
                         found = schemasFound;
                     }

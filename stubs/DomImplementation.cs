@@ -6,7 +6,7 @@ using System.Xml;
 namespace MSXML2 {
     class DomImplementation : XmlImplementation {
         public override XmlDocument CreateDocument() {
-            return new Document().x as XmlDocument;
+            return new Document().xmlNode as XmlDocument;
         }
     }
 }

@@ -18,11 +18,11 @@ namespace MSXML2 {
             "processinginstruction", "comment", "document", "documenttype", "documentfragment", "notation"
         };
 
-        internal XmlNode x;
+        internal XmlNode xmlNode;
         string dataType;
 
         internal Node(XmlNode node) {
-            x = node;
+            xmlNode = node;
         }
 
         /// <summary>The one wrapper of a node, made on first use; a document's is its Document.</summary>
@@ -73,14 +73,14 @@ namespace MSXML2 {
         /// <summary>The XmlNode behind a node that this server handed out.</summary>
         internal static XmlNode Unwrap(object node) {
             if (Own(node) is Node own) {
-                return own.x;
+                return own.xmlNode;
             }
             throw new ArgumentException("The node does not belong to this document server.");
         }
 
         /// <summary>The tree this node is in: its owner, or the document itself.</summary>
         XmlDocument Tree {
-            get { return x as XmlDocument ?? x.OwnerDocument; }
+            get { return xmlNode as XmlDocument ?? xmlNode.OwnerDocument; }
         }
 
         internal Document Owner {
@@ -96,79 +96,79 @@ namespace MSXML2 {
         }
 
         public virtual string nodeName {
-            get { return x.Name; }
+            get { return xmlNode.Name; }
         }
 
         public virtual object nodeValue {
-            get { return x.Value; }
-            set { x.Value = value == null ? null : Convert.ToString(value); }
+            get { return xmlNode.Value; }
+            set { xmlNode.Value = value == null ? null : Convert.ToString(value); }
         }
 
         public virtual DOMNodeType nodeType {
             get {
-                switch (x.NodeType) {
+                switch (xmlNode.NodeType) {
                     case XmlNodeType.Whitespace:
                     case XmlNodeType.SignificantWhitespace: return DOMNodeType.NODE_TEXT;
                     case XmlNodeType.XmlDeclaration: return DOMNodeType.NODE_PROCESSING_INSTRUCTION;
-                    default: return (DOMNodeType)(int)x.NodeType;
+                    default: return (DOMNodeType)xmlNode.NodeType;
                 }
             }
         }
 
         public virtual IXMLDOMNode parentNode {
-            get { return Wrap(x.ParentNode); }
+            get { return Wrap(xmlNode.ParentNode); }
         }
 
         public virtual IXMLDOMNodeList childNodes {
-            get { return new NodeList(x.ChildNodes); }
+            get { return new NodeList(xmlNode.ChildNodes); }
         }
 
         public virtual IXMLDOMNode firstChild {
-            get { return Wrap(x.FirstChild); }
+            get { return Wrap(xmlNode.FirstChild); }
         }
 
         public virtual IXMLDOMNode lastChild {
-            get { return Wrap(x.LastChild); }
+            get { return Wrap(xmlNode.LastChild); }
         }
 
         public virtual IXMLDOMNode previousSibling {
-            get { return Wrap(x.PreviousSibling); }
+            get { return Wrap(xmlNode.PreviousSibling); }
         }
 
         public virtual IXMLDOMNode nextSibling {
-            get { return Wrap(x.NextSibling); }
+            get { return Wrap(xmlNode.NextSibling); }
         }
 
         public virtual IXMLDOMNamedNodeMap attributes {
-            get { return x.Attributes == null ? null : new NamedNodeMap(x.Attributes); }
+            get { return xmlNode.Attributes == null ? null : new NamedNodeMap(xmlNode.Attributes); }
         }
 
         public virtual IXMLDOMNode insertBefore(IXMLDOMNode newChild, object refChild) {
-            return Wrap(x.InsertBefore(Unwrap(newChild), refChild == null || refChild is DBNull ? null : Unwrap(refChild)));
+            return Wrap(xmlNode.InsertBefore(Unwrap(newChild), refChild == null || refChild is DBNull ? null : Unwrap(refChild)));
         }
 
         public virtual IXMLDOMNode replaceChild(IXMLDOMNode newChild, IXMLDOMNode oldChild) {
-            return Wrap(x.ReplaceChild(Unwrap(newChild), Unwrap(oldChild)));
+            return Wrap(xmlNode.ReplaceChild(Unwrap(newChild), Unwrap(oldChild)));
         }
 
         public virtual IXMLDOMNode removeChild(IXMLDOMNode childNode) {
-            return Wrap(x.RemoveChild(Unwrap(childNode)));
+            return Wrap(xmlNode.RemoveChild(Unwrap(childNode)));
         }
 
         public virtual IXMLDOMNode appendChild(IXMLDOMNode newChild) {
-            return Wrap(x.AppendChild(Unwrap(newChild)));
+            return Wrap(xmlNode.AppendChild(Unwrap(newChild)));
         }
 
         public virtual bool hasChildNodes() {
-            return x.HasChildNodes;
+            return xmlNode.HasChildNodes;
         }
 
         public virtual IXMLDOMDocument ownerDocument {
-            get { return (Document)Wrap(x.OwnerDocument); }
+            get { return (Document)Wrap(xmlNode.OwnerDocument); }
         }
 
         public virtual IXMLDOMNode cloneNode(bool deep) {
-            return Wrap(x.CloneNode(deep));
+            return Wrap(xmlNode.CloneNode(deep));
         }
 
         public virtual string nodeTypeString {
@@ -176,24 +176,24 @@ namespace MSXML2 {
         }
 
         public virtual string text {
-            get { return x.InnerText; }
-            set { x.InnerText = value; }
+            get { return xmlNode.InnerText; }
+            set { xmlNode.InnerText = value; }
         }
 
         public virtual bool specified {
-            get { return !(x is XmlAttribute attribute) || attribute.Specified; }
+            get { return !(xmlNode is XmlAttribute attribute) || attribute.Specified; }
         }
 
         public virtual IXMLDOMNode definition {
             get {
                 XmlDocumentType doctype = Tree.DocumentType;
-                return x is XmlEntityReference && doctype != null ? Wrap(doctype.Entities.GetNamedItem(x.Name)) : null;
+                return xmlNode is XmlEntityReference && doctype != null ? Wrap(doctype.Entities.GetNamedItem(xmlNode.Name)) : null;
             }
         }
 
         public virtual object nodeTypedValue {
-            get { return TypedValue.Parse(dataType, x.InnerText); }
-            set { x.InnerText = TypedValue.Format(dataType, value); }
+            get { return TypedValue.Parse(dataType, xmlNode.InnerText); }
+            set { xmlNode.InnerText = TypedValue.Format(dataType, value); }
         }
 
         public virtual object get_dataType() {
@@ -206,7 +206,7 @@ namespace MSXML2 {
         }
 
         public virtual string xml {
-            get { return x.OuterXml; }
+            get { return xmlNode.OuterXml; }
         }
 
         public virtual string transformNode(IXMLDOMNode stylesheet) {
@@ -216,11 +216,11 @@ namespace MSXML2 {
         }
 
         public virtual IXMLDOMNodeList selectNodes(string queryString) {
-            return new NodeList(x.SelectNodes(queryString, Owner.Namespaces(Tree)));
+            return new NodeList(xmlNode.SelectNodes(queryString, Owner.Namespaces(Tree)));
         }
 
         public virtual IXMLDOMNode selectSingleNode(string queryString) {
-            return Wrap(x.SelectSingleNode(queryString, Owner.Namespaces(Tree)));
+            return Wrap(xmlNode.SelectSingleNode(queryString, Owner.Namespaces(Tree)));
         }
 
         public virtual bool parsed {
@@ -228,15 +228,15 @@ namespace MSXML2 {
         }
 
         public virtual string namespaceURI {
-            get { return x.NamespaceURI.Length == 0 ? null : x.NamespaceURI; }
+            get { return xmlNode.NamespaceURI.Length == 0 ? null : xmlNode.NamespaceURI; }
         }
 
         public virtual string prefix {
-            get { return x.Prefix.Length == 0 ? null : x.Prefix; }
+            get { return xmlNode.Prefix.Length == 0 ? null : xmlNode.Prefix; }
         }
 
         public virtual string baseName {
-            get { return x.LocalName; }
+            get { return xmlNode.LocalName; }
         }
 
         public virtual void transformNodeToObject(IXMLDOMNode stylesheet, object outputObject) {
@@ -257,7 +257,7 @@ namespace MSXML2 {
 
         /// <summary>This node and its subtree as the transform's source document.</summary>
         XPathDocument Input() {
-            return new XPathDocument(new XmlNodeReader(x));
+            return new XPathDocument(new XmlNodeReader(xmlNode));
         }
     }
 }
